@@ -18,8 +18,7 @@ namespace Usando_Tuplas
         private static Tuple <int,int> Calcula(int a, int  b)
         {
             // Item1 holds the sum and Item2 the product; for 30 and 30 that gives 60 and 900.
-            var tupla = new Tuple<int, int>(a + b, a * b);
-            return tupla;
+            return new Tuple<int, int>(a + b, a * b);
 
         }
     }
